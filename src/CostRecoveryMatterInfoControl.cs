@@ -38,13 +38,13 @@ namespace Leap.Timesheet.MatterInfo
                 var recentActivityType = (RecentActivityType) e.Value;
                 if (recentActivityType == RecentActivityType.Timesheet)
                 {
-                    // Timesheet rows get the second image and every other type the first, so the
-                    // image list order matters.
-                    e.Value = imageList1.Images[1];
+                    // Timesheet rows get the first image, keyed "timeslip.gif", and every other type
+                    // the second, keyed "file.ico", so the image list order matters.
+                    e.Value = imageList1.Images[0];
                 }
                 else
                 {
-                    e.Value = imageList1.Images[0];
+                    e.Value = imageList1.Images[1];
                 }
             }
             //Display the date without including the time part

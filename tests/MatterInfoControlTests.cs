@@ -133,6 +133,26 @@ namespace MatterInfo.Tests
         }
 
         [Fact]
+        public void CostRecoveryRowsShowDateAmountBilledAndTimesheetIcon()
+        {
+            CostRecoveryMatterInfoControl control = new CostRecoveryMatterInfoControl();
+            MarkImages(control);
+            ViewMatterInfo view = Matter(false);
+
+            control.Populate(view);
+            control.PopulateMostRecentActivities(view);
+
+            DataGridView grid = (DataGridView)Find(control, "dataGridView1");
+            Assert.Equal(new[] { "Court", "Letter", "Call" }, Descriptions(grid));
+            DataGridViewRow letter = grid.Rows[1];
+            Assert.Equal(DateTime.Now.AddHours(-2).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), letter.Cells["Time"].FormattedValue);
+            Assert.Equal("$200.00", letter.Cells["Amount"].FormattedValue);
+            Assert.Equal("True", letter.Cells["Billed"].FormattedValue);
+            Assert.Equal(Color.Red.ToArgb(), IconColour(letter).ToArgb());
+            Assert.Equal(Color.Blue.ToArgb(), IconColour(grid.Rows[0]).ToArgb());
+        }
+
+        [Fact]
         public void PopulateFromAWorkerThreadRunsOnTheUiThread()
         {
             MatterInfoControl control = null;
