@@ -40,9 +40,10 @@ namespace MatterInfo.Tests
         }
 
         /// <summary>
-        /// Gives the control's image list a red first image and a blue second one.
+        /// Gives the control's image list a red first image and a blue second one, shows the sample
+        /// matter's activities as a caller does, and returns the grid.
         /// </summary>
-        private static void MarkImages(MatterInfoControl control)
+        private static DataGridView ShowActivities(MatterInfoControl control)
         {
             ImageList list = (ImageList)typeof(MatterInfoControl).GetField("imageList1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
             list.Images.Clear();
@@ -55,6 +56,11 @@ namespace MatterInfo.Tests
                 }
                 list.Images.Add(image);
             }
+
+            ViewMatterInfo view = Matter(false);
+            control.Populate(view);
+            control.PopulateMostRecentActivities(view);
+            return (DataGridView)Find(control, "dataGridView1");
         }
 
         private static Color IconColour(DataGridViewRow row)
@@ -117,14 +123,8 @@ namespace MatterInfo.Tests
         [Fact]
         public void RecentActivitiesAreNewestFirstWithRelativeTimeAndAttendanceIcon()
         {
-            MatterInfoControl control = new MatterInfoControl();
-            MarkImages(control);
-            ViewMatterInfo view = Matter(false);
+            DataGridView grid = ShowActivities(new MatterInfoControl());
 
-            control.Populate(view);
-            control.PopulateMostRecentActivities(view);
-
-            DataGridView grid = (DataGridView)Find(control, "dataGridView1");
             Assert.Equal(new[] { "Court", "Letter", "Call" }, Descriptions(grid));
             Assert.Equal(new object[] { "5 minutes ago", "2 hours ago", "3 days ago" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["Time"].FormattedValue));
             Assert.Equal("AL", grid.Rows[0].Cells["Staff"].FormattedValue);
@@ -135,14 +135,8 @@ namespace MatterInfo.Tests
         [Fact]
         public void CostRecoveryRowsShowDateAmountBilledAndTimesheetIcon()
         {
-            CostRecoveryMatterInfoControl control = new CostRecoveryMatterInfoControl();
-            MarkImages(control);
-            ViewMatterInfo view = Matter(false);
+            DataGridView grid = ShowActivities(new CostRecoveryMatterInfoControl());
 
-            control.Populate(view);
-            control.PopulateMostRecentActivities(view);
-
-            DataGridView grid = (DataGridView)Find(control, "dataGridView1");
             Assert.Equal(new[] { "Court", "Letter", "Call" }, Descriptions(grid));
             DataGridViewRow letter = grid.Rows[1];
             Assert.Equal(DateTime.Now.AddHours(-2).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), letter.Cells["Time"].FormattedValue);
