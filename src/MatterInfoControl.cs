@@ -185,6 +185,7 @@ namespace Leap.Timesheet.MatterInfo
 				{
 					components.Dispose();
 				}
+				this.tip.Dispose();
 			}
 			base.Dispose( disposing );
 		}
