@@ -50,8 +50,8 @@ namespace Leap.Timesheet.MatterInfo
             //Display the date without including the time part
             if (e.ColumnIndex == 2)
             {
-                var currentTime = (DateTime)e.Value;
-                e.Value = currentTime.Date.ToString("dd/MM/yyyy");
+                var dateTimeStart = (DateTime)e.Value;
+                e.Value = dateTimeStart.Date.ToString("dd/MM/yyyy");
 
                 // Without this flag the grid would format the value again on its own.
                 e.FormattingApplied = true;
