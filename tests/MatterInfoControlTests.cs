@@ -15,7 +15,7 @@ using Xunit;
 namespace MatterInfo.Tests
 {
     /// <summary>
-    /// The controls' jobs as a caller uses them, and the rules they rest on.
+    /// The controls as a caller uses them, and the rules they rest on.
     /// </summary>
     public class MatterInfoControlTests
     {
